@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace ZaltaNia.Tests
@@ -23,7 +24,11 @@ namespace ZaltaNia.Tests
                 Trace.Listeners.Remove(listener);
             }
             listener.Flush();
-            return writer.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            string text = writer.ToString();
+            var lines = text.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            // The output must be exactly these lines: no blank line and no write left without its line end.
+            Assert.Equal(string.Concat(lines.Select(line => line + Environment.NewLine)), text);
+            return lines;
         }
 
         [Fact]
